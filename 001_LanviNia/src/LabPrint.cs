@@ -319,7 +319,7 @@ namespace LanviNia
                 string mSql = "update   che_sell set unitcode='" + sqlstr(txtunitcode.Text.Trim()) + "',";
                 mSql = mSql + " unitname ='" + sqlstr(txtunitname.Text.Trim()) + "',";
                 mSql = mSql + " SellCount ='" + sqlstr(txtSellCount.Text.Trim()) + "',";
-                mSql = mSql + " in_date ='" + txtin_date.Value.ToString() + "',";
+                mSql = mSql + " in_date ='" + txtin_date.Value.ToString("yyyy-MM-dd") + "',";
                 mSql = mSql + " fwpr='" + sqlstr(txtfwpr.Text.Trim()) + "',";
                 mSql = mSql + " bsnno ='" + sqlstr(txtbsnno.Text.Trim()) + "',";
                 mSql = mSql + " esnno ='" + sqlstr(txtesnno.Text.Trim()) + "',";
@@ -1275,6 +1275,7 @@ namespace LanviNia
             this.btnRefesh.Name = "btnRefesh";
             this.btnRefesh.Size = new System.Drawing.Size(52, 22);
             this.btnRefesh.Text = "刷新";
+            this.btnRefesh.Click += new System.EventHandler(this.toolStripButton7_Click);
             // 
             // btnExit
             // 

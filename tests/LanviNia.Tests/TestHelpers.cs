@@ -65,8 +65,8 @@ namespace LanviNia.Tests
                     else if (owner != null)
                     {
                         object dialog = owner.GetValue(form);
-                        Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = fileName;
-                        Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = fileName;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
                     }
                 }
             };
@@ -93,7 +93,7 @@ namespace LanviNia.Tests
             DbHelperACE.ExecuteSql("insert into che_unit (unitcode,unitname,fwpr,sncode,labname) values ('AB12','蓝维电子','C','000120','条码标签')");
             DbHelperACE.ExecuteSql("insert into che_sell (bill_no,labname,unitcode,unitname,SellCount,in_date,fwpr,bsnno,esnno,remark) values "
                 + "('P1','条码标签','AB12','蓝维电子',3,'2026-01-05','C','0000005','0000007','first'),"
-                + "('P2','条码标签','AB12','蓝维电子',2,'2026-02-06','C','0000100','0000101','second')");
+                + "('P2','条码标签','AB12','蓝维电子',2,'2026-02-06','C','0000008','0000009','second')");
         }
 
         public static string Scalar(string sql)
