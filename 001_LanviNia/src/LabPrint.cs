@@ -206,7 +206,10 @@ namespace LanviNia
             }
             // Remembers the grid position so btnSave_Click can reselect it after the reload. This
             // assumes the row order does not change.
-            selectIndex = dataGridView1.CurrentRow.Index;
+            if (dataGridView1.CurrentRow != null)
+            {
+                selectIndex = dataGridView1.CurrentRow.Index;
+            }
             labinfo.Text = "";
         }
         private void subshow()
@@ -244,9 +247,9 @@ namespace LanviNia
             txtlabname.Text = "";
             txtin_date.Enabled = true;
             txtin_date.Value = DateTime.Now;
-            // The bill number is "P" followed by two-digit year, month, day, 12-hour hour, minutes
+            // The bill number is "P" followed by two-digit year, month, day, 24-hour hour, minutes
             // and seconds.
-            txtbill_no.Text = "P" + DateTime.Now.ToString("yyMMddhhmmss");
+            txtbill_no.Text = "P" + DateTime.Now.ToString("yyMMddHHmmss");
             txtmyBegin.Text = "0";
             txtfwpr.Text = "";
             txtbsnno.Text = "";
@@ -264,7 +267,8 @@ namespace LanviNia
                 MessageBox.Show("请选择好企业！");
                 return;
             }
-            if (txtSellCount.Text == "" || txtSellCount.Text == "0")
+            int sellcount;
+            if (!int.TryParse(txtSellCount.Text, out sellcount) || sellcount == 0)
             {
                 MessageBox.Show("请填写数量！");
                 return;
@@ -284,10 +288,6 @@ namespace LanviNia
                 // serial. Example: start "000120" with count 50 stores "000170". It uses the same
                 // padding rule, so start "999" with count 5 gives "1004".
                 string nbsnno = (System.Convert.ToInt64(txtbsnno.Text) + System.Convert.ToInt64(txtSellCount.Text)).ToString(ostr);
-                // Advancing the company counter is what lets the next batch for this company run
-                // on from this one.
-                string sSql = "update   che_unit set sncode='" + sqlstr(nbsnno) + "'     where  unitcode='" + sqlstr(txtunitcode.Text.Trim()) + "'";
-                int j= privatix.BusinessRule.DbHelperACE.ExecuteSql(sSql);
                 string cSql = "Insert Into  che_sell(bill_no,labname,unitcode,unitname,SellCount,in_date,fwpr,bsnno,esnno,remark)  values('";
                 cSql = cSql + sqlstr(txtbill_no.Text.Trim()) + "','";
                 cSql = cSql + sqlstr(txtlabname.Text.Trim()) + "','";
@@ -302,6 +302,10 @@ namespace LanviNia
                 int i = privatix.BusinessRule.DbHelperACE.ExecuteSql(cSql);
                 if (i > 0)
                 {
+                    // Advancing the company counter, once the batch is stored, is what lets the next
+                    // batch for this company run on from this one.
+                    string sSql = "update   che_unit set sncode='" + sqlstr(nbsnno) + "'     where  unitcode='" + sqlstr(txtunitcode.Text.Trim()) + "'";
+                    int j= privatix.BusinessRule.DbHelperACE.ExecuteSql(sSql);
                     opid = 03;
                     txtfid.Text = "";
                     loaddata();
@@ -582,9 +586,10 @@ namespace LanviNia
                 {
                     return;
                 }
-                // int.Parse throws on text that is not a whole number. This runs on every
-                // keystroke in the count box while adding.
-                if (int.Parse(txtSellCount.Text) == 0)
+                // This runs on every keystroke in the count box while adding, so text that is not a
+                // whole number leaves the end serial unchanged until it is.
+                int sellcount;
+                if (!int.TryParse(txtSellCount.Text, out sellcount) || sellcount == 0)
                 {
                     return;
                 }
@@ -629,7 +634,8 @@ namespace LanviNia
             {
                 if (fd.FileName.Length > 0)
                 {
-                    System.IO.StreamWriter sw = new System.IO.StreamWriter(fd.FileName, false);
+                    using (System.IO.StreamWriter sw = new System.IO.StreamWriter(fd.FileName, false))
+                    {
                     for (int l = 0; l < System.Convert.ToInt32(txtSellCount.Text); l++)
                     {
                         string strqcode = "";
@@ -656,6 +662,7 @@ namespace LanviNia
                         sw.WriteLine("*Q" + strqcode + "*,"+ strqcode);
                     }
                     sw.Close();
+                    }
                     MessageBox.Show("导出成功");
                 }               
             }

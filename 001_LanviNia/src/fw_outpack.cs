@@ -160,18 +160,17 @@ namespace LanviNia
                 {
                     txtsn4.Text = txtcode.Text;
                     txtcode.Text = "";
-                }
-                else
-                {
-                    txtcode.Text = "";
-                    // This is reached only when all four slots are filled. With txtmqty at 4, the
-                    // fourth scan brings txtsqty to 4, but the automatic print fires on the next
-                    // valid scan, when txtsqty reaches 5.
+                    // The fourth slot fills the box. With txtmqty at 4, the fourth scan brings
+                    // txtsqty to 4 and prints once; later scans are dropped below.
                     if(int.Parse(txtsqty.Text)>=int.Parse(txtmqty.Text))
                     {
                         MessageBox.Show("已经扫满！");
                         printdoc(1);
                     }
+                }
+                else
+                {
+                    txtcode.Text = "";
                     return;
 
                 }

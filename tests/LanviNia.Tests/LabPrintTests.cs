@@ -92,6 +92,9 @@ namespace LanviNia.Tests
                 Assert.Equal(new[] { "请填写数量！" }, Dialogs.Answer(save.PerformClick));
                 Ui.Get<TextBox>(form, "txtSellCount").Text = "";
                 Assert.Equal(new[] { "请填写数量！" }, Dialogs.Answer(save.PerformClick));
+                Ui.Get<TextBox>(form, "txtSellCount").Text = "5a";
+                Assert.Equal(new[] { "请填写数量！" }, Dialogs.Answer(save.PerformClick));
+                Assert.Equal("000120", Db.Scalar("select sncode from che_unit"));
                 Assert.Equal("2", Db.Scalar("select count(*) from che_sell"));
             }
         }
@@ -139,7 +142,7 @@ namespace LanviNia.Tests
         }
 
         [Fact]
-        public void DeleteAsksFirstAndNeedsARow()
+        public void DeleteAsksFirstAndDeleteAndEditNeedARow()
         {
             Db.Reset();
             using (MainForm main = new MainForm())
@@ -155,6 +158,8 @@ namespace LanviNia.Tests
                 Dialogs.Answer(delete.PerformClick, DialogResult.Yes);
                 Assert.Equal("0", Db.Scalar("select count(*) from che_sell"));
                 Assert.Equal(new[] { "请先选择一行数据再进行删除操作！" }, Dialogs.Answer(delete.PerformClick));
+                Ui.Get<ToolStripButton>(form, "btnEdit").PerformClick();
+                Assert.False(Ui.Get<ToolStripButton>(form, "btnSave").Enabled);
             }
         }
 

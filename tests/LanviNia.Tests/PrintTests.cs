@@ -86,16 +86,18 @@ namespace LanviNia.Tests
                 Assert.Equal("0", Ui.Get<TextBox>(form, "txtsqty").Text);
                 Assert.Equal("", Ui.Get<TextBox>(form, "txtcode").Text);
 
-                foreach (string code in new[] { "AB122C0000005xx", "AB124C0000006xx", "AB126C0000007xx", "AB128C0000008xx" })
+                foreach (string code in new[] { "AB122C0000005xx", "AB124C0000006xx", "AB126C0000007xx" })
                 {
                     Scan(form, code);
                 }
+                Assert.False(File.Exists(file));
+                Assert.Equal(new[] { "已经扫满！" }, Dialogs.Answer(() => Scan(form, "AB128C0000008xx")));
                 Assert.Equal(new[] { "AB122C0000005xx", "AB124C0000006xx", "AB126C0000007xx", "AB128C0000008xx" },
                     new[] { "txtsn1", "txtsn2", "txtsn3", "txtsn4" }.Select(b => Ui.Get<TextBox>(form, b).Text));
                 Assert.Equal("4", Ui.Get<TextBox>(form, "txtsqty").Text);
-                Assert.False(File.Exists(file));
+                Assert.Single(File.ReadAllLines(file));
 
-                Assert.Equal(new[] { "已经扫满！" }, Dialogs.Answer(() => Scan(form, "AB12XC0000009xx")));
+                Assert.Empty(Dialogs.Answer(() => Scan(form, "AB12XC0000009xx")));
                 Assert.Equal("5", Ui.Get<TextBox>(form, "txtsqty").Text);
                 Assert.Single(File.ReadAllLines(file));
             }
