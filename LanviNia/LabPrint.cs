@@ -415,7 +415,7 @@ namespace LanviNia
                 var report = new PageReport(new System.IO.FileInfo(dr["xmlfile"].ToString()));
 
                 // ActiveReports requests the report data through this event, which supplies the
-                // rows from GetDatat.
+                // rows from GetData.
                 report.Document.LocateDataSource += new LocateDataSourceEventHandler(document_LocateDataSource);
                 report.Document.Printer.PrinterName = dr["prntname"].ToString();
                 // 1 prints straight to the template's printer; any other value opens a preview.
@@ -433,9 +433,9 @@ namespace LanviNia
         }
         private void document_LocateDataSource(object sender, LocateDataSourceEventArgs args)
         {
-            args.Data = GetDatat();
+            args.Data = GetData();
         }
-        private DataTable GetDatat()
+        private DataTable GetData()
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("f00");
@@ -639,7 +639,7 @@ namespace LanviNia
                     for (int l = 0; l < System.Convert.ToInt32(txtSellCount.Text); l++)
                     {
                         string strqcode = "";
-                        // Uses the same code rule as GetDatat. A change must be made in both
+                        // Uses the same code rule as GetData. A change must be made in both
                         // places or exported codes will differ from printed ones.
                         string tmpcode = txtunitcode.Text.Trim() + "0" + txtfwpr.Text.Trim() + (l + System.Convert.ToInt64(txtbsnno.Text)).ToString("0000000");
                         string scode = covzmtosz(tmpcode);

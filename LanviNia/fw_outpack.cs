@@ -88,9 +88,9 @@ namespace LanviNia
         }
         void document_LocateDataSource(object sender, GrapeCity.ActiveReports.LocateDataSourceEventArgs args)
         {
-            args.Data = GetDatat();
+            args.Data = GetData();
         }
-        private DataTable GetDatat()
+        private DataTable GetData()
         {
             // Rows.Add below is positional, so this column order must match its argument order,
             // and the template binds to these column names.
