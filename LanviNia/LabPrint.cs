@@ -66,7 +66,7 @@ namespace LanviNia
 			InitializeComponent();
 		}
 
-        private void refcomamd()
+        private void refcommand()
         {
             // opid holds the mode: 3 is browse, 1 is add and 2 is edit. Add and edit enable only
             // Save and Cancel. Any other value leaves the buttons as they are.
@@ -146,7 +146,7 @@ namespace LanviNia
             privatix.BusinessRule.Entity.userEntity.XTfid = -1;
             txtfid.Text = "";
             opid = 1;
-            refcomamd();
+            refcommand();
         }
    
         private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -185,7 +185,7 @@ namespace LanviNia
             // The mode is set before subadd so that the count change subadd makes is handled as an
             // add.
             opid = 1;
-            refcomamd();
+            refcommand();
             subadd();
             txtSellCount.Enabled = true;
             labinfo.Text = "";
@@ -199,7 +199,7 @@ namespace LanviNia
             {
                 subshow();
                 opid = 02;
-                refcomamd();
+                refcommand();
                 // The count is locked during edit because the end serial is recomputed only in add
                 // mode.
                 txtSellCount.Enabled = false;
@@ -309,7 +309,7 @@ namespace LanviNia
                     opid = 03;
                     txtfid.Text = "";
                     loaddata();
-                    refcomamd();
+                    refcommand();
                     labinfo.Text = "新增成功！";
                 }
                 else
@@ -334,7 +334,7 @@ namespace LanviNia
                 {
                     opid = 03;
                     loaddata();
-                    refcomamd();
+                    refcommand();
 
                     dataGridView1.ClearSelection();
                     // Reselects the row at the index saved in btnEdit_Click. Cells[1] is used
@@ -359,7 +359,7 @@ namespace LanviNia
                 subshow();
             }
             opid = 03;
-            refcomamd();
+            refcommand();
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
@@ -483,7 +483,7 @@ namespace LanviNia
             // added to the list after that.
             loaddata();
             opid = 3;
-            refcomamd();
+            refcommand();
             DataSet ds = new DataSet();
             string strSql = "select * from xt_labsetup order by fid desc ";
             ds = privatix.BusinessRule.DbHelperACE.Query(strSql);
