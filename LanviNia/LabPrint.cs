@@ -24,7 +24,7 @@ namespace LanviNia
         private TextBox txtremark;
         private TextBox txtfid;
         private Label label5;
-        private Button btnDesin;
+        private Button btnPrint;
         private Button btnViewer;
         private Label label18;
         private TextBox txtesnno;
@@ -381,7 +381,7 @@ namespace LanviNia
         }
 
        
-        private void btnDesin_Click(object sender, EventArgs e)
+        private void btnPrint_Click(object sender, EventArgs e)
         {
             printdoc(1);
 
@@ -873,7 +873,7 @@ namespace LanviNia
             this.label12 = new System.Windows.Forms.Label();
             this.txtunitcode = new System.Windows.Forms.TextBox();
             this.btnViewer = new System.Windows.Forms.Button();
-            this.btnDesin = new System.Windows.Forms.Button();
+            this.btnPrint = new System.Windows.Forms.Button();
             this.label5 = new System.Windows.Forms.Label();
             this.txtfid = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
@@ -942,7 +942,7 @@ namespace LanviNia
             this.splitContainer1.Panel2.Controls.Add(this.label12);
             this.splitContainer1.Panel2.Controls.Add(this.txtunitcode);
             this.splitContainer1.Panel2.Controls.Add(this.btnViewer);
-            this.splitContainer1.Panel2.Controls.Add(this.btnDesin);
+            this.splitContainer1.Panel2.Controls.Add(this.btnPrint);
             this.splitContainer1.Panel2.Controls.Add(this.label5);
             this.splitContainer1.Panel2.Controls.Add(this.txtfid);
             this.splitContainer1.Panel2.Controls.Add(this.label4);
@@ -1133,15 +1133,15 @@ namespace LanviNia
             this.btnViewer.UseVisualStyleBackColor = true;
             this.btnViewer.Click += new System.EventHandler(this.btnViewer_Click);
             // 
-            // btnDesin
+            // btnPrint
             // 
-            this.btnDesin.Location = new System.Drawing.Point(114, 437);
-            this.btnDesin.Name = "btnDesin";
-            this.btnDesin.Size = new System.Drawing.Size(90, 35);
-            this.btnDesin.TabIndex = 16;
-            this.btnDesin.Text = "打印";
-            this.btnDesin.UseVisualStyleBackColor = true;
-            this.btnDesin.Click += new System.EventHandler(this.btnDesin_Click);
+            this.btnPrint.Location = new System.Drawing.Point(114, 437);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(90, 35);
+            this.btnPrint.TabIndex = 16;
+            this.btnPrint.Text = "打印";
+            this.btnPrint.UseVisualStyleBackColor = true;
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // label5
             // 

@@ -32,7 +32,7 @@ namespace LanviNia.Tests
             {
                 LabPrint form = Ui.Open<LabPrint>(main, "mnulabprint");
                 Ui.Call(form, "dataGridView1_CellClick", new DataGridViewCellEventArgs(1, 1));
-                Ui.Get<Button>(form, "btnDesin").PerformClick();
+                Ui.Get<Button>(form, "btnPrint").PerformClick();
                 Assert.Equal(Labels, File.ReadAllLines(file));
 
                 Ui.Get<Button>(form, "btnViewer").PerformClick();
@@ -50,7 +50,7 @@ namespace LanviNia.Tests
             using (MainForm main = new MainForm())
             {
                 LabPrint form = Ui.Open<LabPrint>(main, "mnulabprint");
-                Button print = Ui.Get<Button>(form, "btnDesin");
+                Button print = Ui.Get<Button>(form, "btnPrint");
                 Ui.Get<ComboBox>(form, "txtlabname").Text = "";
                 Assert.Equal(new[] { "请选择打印模版！" }, Dialogs.Answer(print.PerformClick));
                 Ui.Get<ToolStripButton>(form, "btnEdit").PerformClick();
