@@ -46,7 +46,7 @@ namespace LanviNia
         private ToolStripButton btnCancel;
         private ToolStripButton btnDelete;
         private ToolStripButton btnFind;
-        private ToolStripButton btnRefesh;
+        private ToolStripButton btnRefresh;
         private ToolStripButton btnExit;
         private TextBox txtbill_no;
         private TextBox txtmyBegin;
@@ -135,7 +135,7 @@ namespace LanviNia
             this.Close();
         }
 
-        private void toolStripButton7_Click(object sender, EventArgs e)
+        private void btnRefresh_Click(object sender, EventArgs e)
         {
           
             loaddata();
@@ -888,7 +888,7 @@ namespace LanviNia
             this.btnCancel = new System.Windows.Forms.ToolStripButton();
             this.btnDelete = new System.Windows.Forms.ToolStripButton();
             this.btnFind = new System.Windows.Forms.ToolStripButton();
-            this.btnRefesh = new System.Windows.Forms.ToolStripButton();
+            this.btnRefresh = new System.Windows.Forms.ToolStripButton();
             this.btnExit = new System.Windows.Forms.ToolStripButton();
             this.button1 = new System.Windows.Forms.Button();
             this.panel1.SuspendLayout();
@@ -1212,7 +1212,7 @@ namespace LanviNia
             this.btnCancel,
             this.btnDelete,
             this.btnFind,
-            this.btnRefesh,
+            this.btnRefresh,
             this.btnExit});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
@@ -1275,14 +1275,14 @@ namespace LanviNia
             this.btnFind.Text = "查找";
             this.btnFind.Visible = false;
             // 
-            // btnRefesh
+            // btnRefresh
             // 
-            this.btnRefesh.Image = ((System.Drawing.Image)(resources.GetObject("btnRefesh.Image")));
-            this.btnRefesh.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.btnRefesh.Name = "btnRefesh";
-            this.btnRefesh.Size = new System.Drawing.Size(52, 22);
-            this.btnRefesh.Text = "刷新";
-            this.btnRefesh.Click += new System.EventHandler(this.toolStripButton7_Click);
+            this.btnRefresh.Image = ((System.Drawing.Image)(resources.GetObject("btnRefresh.Image")));
+            this.btnRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnRefresh.Name = "btnRefresh";
+            this.btnRefresh.Size = new System.Drawing.Size(52, 22);
+            this.btnRefresh.Text = "刷新";
+            this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
             // 
             // btnExit
             // 

@@ -47,7 +47,7 @@ namespace LanviNia.Tests
                 Assert.Equal(new DateTime(2026, 1, 5), Ui.Get<DateTimePicker>(form, "txtin_date").Value);
 
                 InsertWideBatch();
-                Ui.Get<ToolStripButton>(form, "btnRefesh").PerformClick();
+                Ui.Get<ToolStripButton>(form, "btnRefresh").PerformClick();
                 DataGridView grid = Ui.Get<DataGridView>(form, "dataGridView1");
                 Assert.Equal(new[] { "wide", "second", "first" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[8].Value.ToString()));
             }
