@@ -127,7 +127,7 @@ namespace LanviNia
 
         private void txtcode_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 // Codes shorter than 15 characters are cleared without being counted.
                 if (txtcode.Text.Length < 15)
