@@ -101,9 +101,8 @@ namespace LanviNia
 
         private void loaddata()
         {
-            DataSet ds = new DataSet();
             string strSql = "select fid,unitcode,unitname,SellCount,in_date,fwpr,bsnno,esnno,remark from che_sell order by fid desc ";
-            ds = privatix.BusinessRule.DbHelperACE.Query(strSql);
+            DataSet ds = privatix.BusinessRule.DbHelperACE.Query(strSql);
             // The column indices below follow the order of the select list.
             dataGridView1.DataSource = ds.Tables[0];
             dataGridView1.Columns[0].HeaderText = "FID";
@@ -214,11 +213,10 @@ namespace LanviNia
         }
         private void subshow()
         {
-            DataSet ds = new DataSet();
             // fid comes from the hidden read-only box, which is filled from grid column 0, so it
             // is expected to be a number.
             string strsql = "select * from che_sell  where fid=" + txtfid.Text;
-            ds = privatix.BusinessRule.DbHelperACE.Query(strsql);
+            DataSet ds = privatix.BusinessRule.DbHelperACE.Query(strsql);
             if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 DataRow dr = ds.Tables[0].Rows[0];
@@ -305,7 +303,7 @@ namespace LanviNia
                     // Advancing the company counter, once the batch is stored, is what lets the next
                     // batch for this company run on from this one.
                     string sSql = "update   che_unit set sncode='" + sqlstr(nbsnno) + "'     where  unitcode='" + sqlstr(txtunitcode.Text.Trim()) + "'";
-                    int j= privatix.BusinessRule.DbHelperACE.ExecuteSql(sSql);
+                    privatix.BusinessRule.DbHelperACE.ExecuteSql(sSql);
                     opid = 03;
                     txtfid.Text = "";
                     loaddata();
@@ -369,7 +367,7 @@ namespace LanviNia
                 if (DialogResult.Yes == MessageBox.Show("你确定要删除么？", "提示", MessageBoxButtons.YesNo))
                 {
                     string mSql = "  delete  che_sell  from  che_sell where fid=" + txtfid.Text;
-                    int i = privatix.BusinessRule.DbHelperACE.ExecuteSql(mSql);                               
+                    privatix.BusinessRule.DbHelperACE.ExecuteSql(mSql);                               
                     txtfid.Text = "";
                     loaddata();
                 }
@@ -405,9 +403,8 @@ namespace LanviNia
                 MessageBox.Show("请选择打印模版！");
                 return;
             }
-            DataSet ds = new DataSet();
             string strsql = "select * from xt_labsetup where labname='" + sqlstr(txtlabname.Text.Trim()) + "'";
-            ds = privatix.BusinessRule.DbHelperACE.Query(strsql);
+            DataSet ds = privatix.BusinessRule.DbHelperACE.Query(strsql);
             // When no template row matches the name, nothing is printed and no message is shown.
             if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
@@ -484,9 +481,8 @@ namespace LanviNia
             loaddata();
             opid = 3;
             refcommand();
-            DataSet ds = new DataSet();
             string strSql = "select * from xt_labsetup order by fid desc ";
-            ds = privatix.BusinessRule.DbHelperACE.Query(strSql);
+            DataSet ds = privatix.BusinessRule.DbHelperACE.Query(strSql);
             foreach (DataRow row in ds.Tables[0].Rows)
             {
                 txtlabname.Items.Add(row["labname"].ToString());
@@ -531,7 +527,7 @@ namespace LanviNia
                 if (DialogResult.Yes == MessageBox.Show("你确定要删除么？", "提示", MessageBoxButtons.YesNo))
                 {
                     string mSql = "  delete  che_sell  from  che_sell where fid=" + txtfid.Text;
-                    int i = privatix.BusinessRule.DbHelperACE.ExecuteSql(mSql);
+                    privatix.BusinessRule.DbHelperACE.ExecuteSql(mSql);
                     txtfid.Text = "";
                     loaddata();
                 }

@@ -24,10 +24,9 @@ namespace LanviNia
         string filePath = Directory.GetCurrentDirectory() + "\\run.ini";
         private void fw_outpack_Load(object sender, EventArgs e)
         {
-            DataSet dts = new DataSet();
             // Templates are listed with the highest fid first.
             string strsql = "select * from xt_labsetup order by fid desc ";
-            dts = DbHelperACE.Query(strsql);
+            DataSet dts = DbHelperACE.Query(strsql);
             foreach (DataRow dr in dts.Tables[0].Rows)
             {
                 txtlabname.Items.Add(dr["labname"].ToString());
@@ -57,9 +56,8 @@ namespace LanviNia
                      MessageBox.Show("请选择打印模版！");
                      return;
                  }
-                 DataSet dtslab = new DataSet();
                  string strsqllab = "select * from xt_labsetup where labname='"+txtlabname.Text.Trim().Replace("'", "''")+"'";
-                 dtslab = DbHelperACE.Query(strsqllab);
+                 DataSet dtslab = DbHelperACE.Query(strsqllab);
                  // A template name with no matching row ends here without a message.
                  if (dtslab.Tables.Count > 0 && dtslab.Tables[0].Rows.Count > 0)
                  {
