@@ -544,7 +544,7 @@ namespace LanviNia
             this.Close();
         }
 
-        //8  定义一个方法用来判断子窗口是否已经存在
+        // 定义一个方法用来判断子窗口是否已经存在
         private bool ShowChildrenForm(string p_ChildrenFormText)
         {
             // Matches on the child form's Name, not its Text, and brings any match to the front.
